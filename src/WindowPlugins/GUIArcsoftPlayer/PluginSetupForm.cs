@@ -35,7 +35,7 @@ namespace WindowPlugins.ArcsoftPlayer
                 drives = Directory.GetLogicalDrives();
                 foreach (string drive in drives)
                 {
-                    drive_comboBox.Items.Add(drive.Substring(0, 2));
+                    drive_comboBox.Items.Add(drive.Substring(0, Math.Min(2, drive.Length)));
                 }
                 string loadedDrive = xmlreader.GetValueAsString("arcsoftplayer", "driveLetter", "D:");
                 int i = 0;
