@@ -67,8 +67,9 @@ namespace WindowPlugins.ArcsoftPlayer.Tests
             });
             Assert.Equal(picked, filename.Text);
 
+            filename.Text = "";
             ClickAndAnswer("button_browse", dialog => dialog.Controls.OfType<Button>().Single(button => button.Text == "Cancel").PerformClick());
-            Assert.Equal(picked, filename.Text);
+            Assert.Equal("", filename.Text);
         }
 
         [Fact]

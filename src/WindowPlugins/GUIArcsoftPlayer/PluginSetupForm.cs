@@ -131,7 +131,14 @@ namespace WindowPlugins.ArcsoftPlayer
             }
 
             openFileDialog1.Filter = "Executables (*.exe)|*.exe";
-            openFileDialog1.InitialDirectory = Path.GetDirectoryName(textBox_Filename.Text);
+            try
+            {
+                openFileDialog1.InitialDirectory = Path.GetDirectoryName(textBox_Filename.Text);
+            }
+            catch (ArgumentException)
+            {
+                // An empty or malformed path leaves the folder as it was.
+            }
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 textBox_Filename.Text = openFileDialog1.FileName;
         }
