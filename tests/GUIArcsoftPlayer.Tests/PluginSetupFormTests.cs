@@ -138,7 +138,7 @@ namespace WindowPlugins.ArcsoftPlayer.Tests
         {
             Find<TextBox>(form, "textBox_Filename").Text = player;
 
-            Find<Button>(form, "button2").PerformClick();
+            Find<Button>(form, "button_cancel").PerformClick();
 
             Assert.True(form.IsDisposed);
             Assert.False(File.Exists(configFile));

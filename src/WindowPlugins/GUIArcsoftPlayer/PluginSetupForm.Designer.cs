@@ -22,7 +22,7 @@ namespace WindowPlugins.ArcsoftPlayer
             this.textBox_Filename = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.button_OK = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.button_cancel = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -212,23 +212,23 @@ namespace WindowPlugins.ArcsoftPlayer
             this.button_OK.UseVisualStyleBackColor = true;
             this.button_OK.Click += new System.EventHandler(this.button_OK_Click);
             // 
-            // button2
+            // button_cancel
             // 
-            this.button2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.button2.Location = new System.Drawing.Point(437, 380);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(68, 25);
-            this.button2.TabIndex = 4;
-            this.button2.Text = "Cancel";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button_cancel_Click);
+            this.button_cancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.button_cancel.Location = new System.Drawing.Point(437, 380);
+            this.button_cancel.Name = "button_cancel";
+            this.button_cancel.Size = new System.Drawing.Size(68, 25);
+            this.button_cancel.TabIndex = 4;
+            this.button_cancel.Text = "Cancel";
+            this.button_cancel.UseVisualStyleBackColor = true;
+            this.button_cancel.Click += new System.EventHandler(this.button_cancel_Click);
             // 
             // PluginSetupForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.BackColor = System.Drawing.SystemColors.Control;
             this.ClientSize = new System.Drawing.Size(531, 419);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.button_cancel);
             this.Controls.Add(this.button_OK);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.panel1);
@@ -249,7 +249,7 @@ namespace WindowPlugins.ArcsoftPlayer
         private System.Windows.Forms.Button button_browse;
         private System.Windows.Forms.TextBox textBox_Filename;
         private System.Windows.Forms.Button button_OK;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button button_cancel;
         private System.Windows.Forms.CheckBox checkBox_Minimize;
         private System.Windows.Forms.CheckBox checkBox_SuspendRendering;
         private System.Windows.Forms.CheckBox checkBox_AutoplayBluray;
