@@ -52,8 +52,8 @@ namespace WindowPlugins.ArcsoftPlayer
 
         private void SaveSettings()
         {
-            string MediaPortalappPath = Config.GetFile(Config.Dir.Config, "MediaPortal.xml");
-            using (Settings xmlwriter = new Settings(MediaPortalappPath))
+            string configFile = Config.GetFile(Config.Dir.Config, "MediaPortal.xml");
+            using (Settings xmlwriter = new Settings(configFile))
             {
                 xmlwriter.SetValue("arcsoftplayer", "pluginNameInMenu", textBox_PluginNameInMenu.Text);
                 xmlwriter.SetValue("arcsoftplayer", "executable", textBox_Filename.Text);
